@@ -199,20 +199,6 @@ namespace __ASP {
         }
 
         /// <summary>
-        /// Creates a strongly typed instance of type ASP.transportmod_route_timewisereport_aspx.
-        /// </summary>
-        private static object Create_ASP_transportmod_route_timewisereport_aspx() {
-            return new ASP.transportmod_route_timewisereport_aspx();
-        }
-
-        /// <summary>
-        /// Creates a strongly typed instance of type ASP.transportmod_transportreport_aspx.
-        /// </summary>
-        private static object Create_ASP_transportmod_transportreport_aspx() {
-            return new ASP.transportmod_transportreport_aspx();
-        }
-
-        /// <summary>
         /// Creates a strongly typed instance of type ASP.transportmod_transport_new_aspx.
         /// </summary>
         private static object Create_ASP_transportmod_transport_new_aspx() {

@@ -1,0 +1,118 @@
+// Stand-in for the AjaxControlToolkit (not served by any registry here): only the members that this
+// project calls. The extenders work on the server side and add the little client script they need.
+namespace AjaxControlToolkit
+{
+    using System;
+    using System.Web.UI;
+    using System.Web.UI.WebControls;
+
+    /// <summary>The page's script manager; the toolkit's scripts are not needed by the stand-ins.</summary>
+    public class ToolkitScriptManager : ScriptManager
+    {
+    }
+
+    /// <summary>Base of the extenders: the control it extends is found by ID in the same naming container.</summary>
+    public abstract class ExtenderControlBase : Control
+    {
+        private bool enabled = true;
+
+        public string TargetControlID { get; set; }
+
+        public string DynamicServicePath { get; set; }
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; }
+        }
+
+        protected Control FindByID(string id)
+        {
+            return string.IsNullOrEmpty(id) ? null : NamingContainer.FindControl(id);
+        }
+    }
+
+    [Flags]
+    public enum FilterTypes
+    {
+        Custom = 1,
+        Numbers = 2,
+        UppercaseLetters = 4,
+        LowercaseLetters = 8
+    }
+
+    /// <summary>Lets only the allowed characters be typed into its target text box.</summary>
+    public class FilteredTextBoxExtender : ExtenderControlBase
+    {
+        public FilterTypes FilterType { get; set; }
+
+        public string ValidChars { get; set; }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            WebControl target = FindByID(TargetControlID) as WebControl;
+            if (target == null || !Enabled)
+                return;
+            string allowed = "";
+            if ((FilterType & FilterTypes.Numbers) != 0) allowed += "0123456789";
+            if ((FilterType & FilterTypes.UppercaseLetters) != 0) allowed += "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            if ((FilterType & FilterTypes.LowercaseLetters) != 0) allowed += "abcdefghijklmnopqrstuvwxyz";
+            if ((FilterType & FilterTypes.Custom) != 0) allowed += ValidChars;
+            target.Attributes["onkeypress"] = "return event.charCode < 32 || '"
+                + allowed.Replace("\\", "\\\\").Replace("'", "\\'")
+                + "'.indexOf(String.fromCharCode(event.charCode)) >= 0;";
+        }
+    }
+
+    /// <summary>Plain stand-in: the target stays a text box into which the date is typed in Format.</summary>
+    public class CalendarExtender : ExtenderControlBase
+    {
+        public string Format { get; set; }
+    }
+
+    /// <summary>Plain stand-in: the drop-down panel renders where it stands, under its text box.</summary>
+    public class DropDownExtender : ExtenderControlBase
+    {
+        public string DropDownControlID { get; set; }
+    }
+
+    /// <summary>
+    /// Shows its popup control only in a request in which Show() was called; the popup's own style
+    /// keeps it hidden otherwise. A click on the CancelControlID hides it in the browser.
+    /// </summary>
+    public class ModalPopupExtender : ExtenderControlBase
+    {
+        private bool shown;
+
+        public string PopupControlID { get; set; }
+
+        public string CancelControlID { get; set; }
+
+        public string BackgroundCssClass { get; set; }
+
+        public bool Drag { get; set; }
+
+        public void Show()
+        {
+            shown = true;
+        }
+
+        public void Hide()
+        {
+            shown = false;
+        }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            WebControl popup = FindByID(PopupControlID) as WebControl;
+            if (popup == null)
+                return;
+            popup.Style["display"] = shown && Enabled ? "block" : "none";
+            WebControl cancel = FindByID(CancelControlID) as WebControl;
+            if (cancel != null)
+                cancel.Attributes["onclick"] = "document.getElementById('" + popup.ClientID + "').style.display = 'none'; return false;";
+        }
+    }
+}
