@@ -41,7 +41,7 @@ namespace AjaxControlToolkit
         LowercaseLetters = 8
     }
 
-    /// <summary>Lets only the allowed characters be typed into its target text box.</summary>
+    /// <summary>Keeps only the allowed characters in its target text box as the user types.</summary>
     public class FilteredTextBoxExtender : ExtenderControlBase
     {
         public FilterTypes FilterType { get; set; }
@@ -59,9 +59,8 @@ namespace AjaxControlToolkit
             if ((FilterType & FilterTypes.UppercaseLetters) != 0) allowed += "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
             if ((FilterType & FilterTypes.LowercaseLetters) != 0) allowed += "abcdefghijklmnopqrstuvwxyz";
             if ((FilterType & FilterTypes.Custom) != 0) allowed += ValidChars;
-            target.Attributes["onkeypress"] = "return event.charCode < 32 || '"
-                + allowed.Replace("\\", "\\\\").Replace("'", "\\'")
-                + "'.indexOf(String.fromCharCode(event.charCode)) >= 0;";
+            target.Attributes["oninput"] = "this.value = this.value.split('').filter(function (c) { return '"
+                + allowed.Replace("\\", "\\\\").Replace("'", "\\'") + "'.indexOf(c) >= 0; }).join('');";
         }
     }
 
