@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
 using System.Web.UI;
+using System.Web.UI.WebControls;
 using FarPoint.Web.Spread;
 
 /// <summary>
@@ -25,35 +31,300 @@ public partial class Default6 : Page
         }
     }
 
-    protected void Page_Load(object sender, EventArgs e)
+    /// <summary>The inputs of the vehicle pane; the vehicle table names its columns after them.</summary>
+    private TextBox[] VehicleTexts
     {
+        get
+        {
+            return new TextBox[] { tbregno, tbregdate, tbrcno, txt_cheese, tbenginno, tbnoowner, tbvehiclecast, tbtax,
+                tbinsurance, tbtotalpuramount, tbpuron, tbplacereg, tbduration, tbseatcapacity, tbmaxallowed, tbintial,
+                txtkm, tbrenewdate, tbtotaltravel, tbstudent, tbstaff, tbmanudate, tbaddress1, tbaddress2, tbcityrto,
+                tbpincoderto, tbrtocontact, tbcontactnumber };
+        }
     }
 
-    protected void btnNew_Click(object sender, EventArgs e) { }
-    protected void Buttonsave_Click(object sender, EventArgs e) { }
-    protected void Buttondelete_Click(object sender, EventArgs e) { }
-    protected void btnOk_Click(object sender, EventArgs e) { }
-    protected void btnCancel_Click(object sender, EventArgs e) { }
-    protected void tbvehiid_TextChanged(object sender, EventArgs e) { }
-    protected void tbvehiclecast_TextChanged(object sender, EventArgs e) { }
-    protected void tbtax_TextChanged(object sender, EventArgs e) { }
-    protected void tbinsurance_TextChanged(object sender, EventArgs e) { }
-    protected void rbnew_CheckedChanged(object sender, EventArgs e) { }
-    protected void rbold_CheckedChanged(object sender, EventArgs e) { }
-    protected void rbpruindu_CheckedChanged(object sender, EventArgs e) { }
-    protected void rbdealer_CheckedChanged(object sender, EventArgs e) { }
-    protected void tbregdate_TextChanged(object sender, EventArgs e) { }
-    protected void tbpuron_TextChanged(object sender, EventArgs e) { }
-    protected void tbrcno_TextChanged(object sender, EventArgs e) { }
-    protected void tbplacereg_TextChanged(object sender, EventArgs e) { }
-    protected void tbaddress1_TextChanged(object sender, EventArgs e) { }
-    protected void tbaddress2_TextChanged(object sender, EventArgs e) { }
-    protected void tbcityrto_TextChanged(object sender, EventArgs e) { }
-    protected void tbpincoderto_TextChanged(object sender, EventArgs e) { }
-    protected void ddlvehicletype_SelectedIndexChanged(object sender, EventArgs e) { }
-    protected void ddlvehiclepur_SelectedIndexChanged(object sender, EventArgs e) { }
-    protected void ddldealerdetails_SelectedIndexChanged(object sender, EventArgs e) { }
-    protected void ddlstaterto_SelectedIndexChanged(object sender, EventArgs e) { }
+    private DropDownList[] VehicleLists
+    {
+        get { return new DropDownList[] { ddlvehicletype, ddlvehiclepur, ddldealerdetails, ddlstaterto }; }
+    }
+
+    private RadioButton[] VehicleChoices
+    {
+        get { return new RadioButton[] { rbold, rbdealer }; }
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+            foreach (DropDownList list in VehicleLists)
+                BindList(list);
+    }
+
+    private void BindList(DropDownList list)
+    {
+        list.DataSource = TransportDb.Select("SELECT name FROM vehicle_list WHERE list = @0 ORDER BY name", list.ID);
+        list.DataTextField = list.DataValueField = "name";
+        list.DataBind();
+        list.Items.Insert(0, new ListItem("Select", ""));
+    }
+
+    private static void SelectValue(DropDownList list, string value)
+    {
+        list.ClearSelection();
+        ListItem item = list.Items.FindByValue(value);
+        if (item != null)
+            item.Selected = true;
+    }
+
+    /// <summary>Shows the error label with its message when the check fails, hides it otherwise.</summary>
+    private static bool Check(bool ok, Label error, string message)
+    {
+        error.Visible = !ok;
+        if (!ok)
+            error.Text = message;
+        return ok;
+    }
+
+    private static bool IsDate(string text)
+    {
+        DateTime date;
+        return DateTime.TryParseExact(text.Trim(), "dd-MM-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out date);
+    }
+
+    private static bool Filled(TextBox box)
+    {
+        return box.Text.Trim() != "";
+    }
+
+    private static bool Required(TextBox box, Label error, string caption)
+    {
+        return Check(Filled(box), error, "Enter " + caption);
+    }
+
+    private static bool OptionalDate(TextBox box, Label error)
+    {
+        return Check(!Filled(box) || IsDate(box.Text), error, "Enter date as dd-MM-yyyy");
+    }
+
+    private bool ValidVehicle()
+    {
+        return Check(ddlvehicletype.SelectedIndex > 0, lblerrvehicletype, "Select Vehicle Type")
+            & Required(tbvehiid, lblerrvehiid, "Vehicle ID")
+            & Required(tbregno, lblerrordisplay, "Registration No")
+            & Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy")
+            & Required(tbrcno, lblerrrcno, "RC No")
+            & Required(tbseatcapacity, Label13, "Seat Capacity")
+            & Required(txtkm, Label14, "Mileage")
+            & Required(tbtotaltravel, lblerrortravel, "Total No.Of Travellers")
+            & Required(tbstudent, lblerrorstudent, "Student")
+            & Required(tbstaff, lblerrorstaff, "Staff")
+            & OptionalDate(tbpuron, lblerrorpuron)
+            & OptionalDate(tbrenewdate, Label4)
+            & OptionalDate(tbmanudate, Label6)
+            & Check(!Filled(tbpincoderto) || Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode")
+            & Check(!Filled(tbcontactnumber) || Regex.IsMatch(tbcontactnumber.Text, "^[0-9]{10}$"), lblcontactnumbererror, "Enter Valid Mobile No");
+    }
+
+    private void ShowMessage(string message)
+    {
+        lblerrordisplay.Text = message;
+        lblerrordisplay.Visible = true;
+    }
+
+    private void ClearVehicle()
+    {
+        tbvehiid.Text = "";
+        foreach (TextBox box in VehicleTexts)
+            box.Text = "";
+        foreach (DropDownList list in VehicleLists)
+            list.ClearSelection();
+        ddlgender.ClearSelection();
+        rbnew.Checked = rbold.Checked = rbpruindu.Checked = rbdealer.Checked = false;
+        tbnoowner.Enabled = ddldealerdetails.Enabled = true;
+        Buttondelete.Enabled = false;
+    }
+
+    protected void btnNew_Click(object sender, EventArgs e)
+    {
+        ClearVehicle();
+    }
+
+    protected void Buttonsave_Click(object sender, EventArgs e)
+    {
+        if (!(ValidVehicle() & IsValid))
+            return;
+        List<string> columns = new List<string> { tbvehiid.ID, ddlgender.ID };
+        List<object> values = new List<object> { tbvehiid.Text.Trim(), ddlgender.SelectedValue };
+        foreach (TextBox box in VehicleTexts)
+        {
+            columns.Add(box.ID);
+            values.Add(box.Text.Trim());
+        }
+        foreach (DropDownList list in VehicleLists)
+        {
+            columns.Add(list.ID);
+            values.Add(list.SelectedValue);
+        }
+        foreach (RadioButton choice in VehicleChoices)
+        {
+            columns.Add(choice.ID);
+            values.Add(choice.Checked ? 1 : 0);
+        }
+        bool known = TransportDb.Select("SELECT 1 FROM vehicle WHERE tbvehiid = @0", values[0]).Rows.Count > 0;
+        TransportDb.Execute("INSERT OR REPLACE INTO vehicle (" + string.Join(", ", columns) + ") VALUES ("
+            + string.Join(", ", columns.Select((c, i) => "@" + i)) + ")", values.ToArray());
+        ShowMessage(known ? "Updated Successfully" : "Saved Successfully");
+    }
+
+    protected void tbvehiid_TextChanged(object sender, EventArgs e)
+    {
+        DataTable found = TransportDb.Select("SELECT * FROM vehicle WHERE tbvehiid = @0", tbvehiid.Text.Trim());
+        Buttondelete.Enabled = found.Rows.Count > 0;
+        if (found.Rows.Count == 0)
+            return;
+        DataRow row = found.Rows[0];
+        foreach (TextBox box in VehicleTexts)
+            box.Text = row[box.ID].ToString();
+        foreach (DropDownList list in VehicleLists)
+            SelectValue(list, row[list.ID].ToString());
+        SelectValue(ddlgender, row[ddlgender.ID].ToString());
+        rbold.Checked = Convert.ToInt32(row[rbold.ID]) == 1;
+        rbnew.Checked = !rbold.Checked;
+        rbdealer.Checked = Convert.ToInt32(row[rbdealer.ID]) == 1;
+        rbpruindu.Checked = !rbdealer.Checked;
+        tbnoowner.Enabled = rbold.Checked;
+        ddldealerdetails.Enabled = rbdealer.Checked;
+    }
+
+    protected void Buttondelete_Click(object sender, EventArgs e)
+    {
+        mpemsgboxdelete.Show();
+    }
+
+    protected void btnOk_Click(object sender, EventArgs e)
+    {
+        TransportDb.Execute("DELETE FROM vehicle WHERE tbvehiid = @0", tbvehiid.Text.Trim());
+        ClearVehicle();
+        ShowMessage("Deleted Successfully");
+    }
+
+    protected void btnCancel_Click(object sender, EventArgs e)
+    {
+        mpemsgboxdelete.Hide();
+    }
+
+    private static decimal Amount(TextBox box)
+    {
+        decimal amount;
+        return decimal.TryParse(box.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out amount) ? amount : 0;
+    }
+
+    protected void tbvehiclecast_TextChanged(object sender, EventArgs e)
+    {
+        tbtotalpuramount.Text = (Amount(tbvehiclecast) + Amount(tbtax) + Amount(tbinsurance)).ToString(CultureInfo.InvariantCulture);
+    }
+
+    protected void tbtax_TextChanged(object sender, EventArgs e)
+    {
+        tbvehiclecast_TextChanged(sender, e);
+    }
+
+    protected void tbinsurance_TextChanged(object sender, EventArgs e)
+    {
+        tbvehiclecast_TextChanged(sender, e);
+    }
+
+    protected void rbnew_CheckedChanged(object sender, EventArgs e)
+    {
+        tbnoowner.Enabled = rbold.Checked;
+        if (!tbnoowner.Enabled)
+            tbnoowner.Text = "";
+    }
+
+    protected void rbold_CheckedChanged(object sender, EventArgs e)
+    {
+        rbnew_CheckedChanged(sender, e);
+    }
+
+    protected void rbpruindu_CheckedChanged(object sender, EventArgs e)
+    {
+        ddldealerdetails.Enabled = rbdealer.Checked;
+        if (!ddldealerdetails.Enabled)
+            ddldealerdetails.ClearSelection();
+    }
+
+    protected void rbdealer_CheckedChanged(object sender, EventArgs e)
+    {
+        rbpruindu_CheckedChanged(sender, e);
+    }
+
+    protected void tbregdate_TextChanged(object sender, EventArgs e)
+    {
+        Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy");
+    }
+
+    protected void tbpuron_TextChanged(object sender, EventArgs e)
+    {
+        Check(IsDate(tbpuron.Text), lblerrorpuron, "Enter date as dd-MM-yyyy");
+    }
+
+    protected void tbpincoderto_TextChanged(object sender, EventArgs e)
+    {
+        Check(Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode");
+    }
+
+    /// <summary>Hides a field's error label once the field holds text.</summary>
+    private static void HideWhenFilled(TextBox box, Label error)
+    {
+        if (Filled(box))
+            error.Visible = false;
+    }
+
+    protected void tbrcno_TextChanged(object sender, EventArgs e)
+    {
+        HideWhenFilled(tbrcno, lblerrrcno);
+    }
+
+    protected void tbplacereg_TextChanged(object sender, EventArgs e)
+    {
+        HideWhenFilled(tbplacereg, lblerrorplacereg);
+    }
+
+    protected void tbaddress1_TextChanged(object sender, EventArgs e)
+    {
+        HideWhenFilled(tbaddress1, lbladdress1error);
+    }
+
+    protected void tbaddress2_TextChanged(object sender, EventArgs e)
+    {
+        HideWhenFilled(tbaddress2, lbladdress2error);
+    }
+
+    protected void tbcityrto_TextChanged(object sender, EventArgs e)
+    {
+        HideWhenFilled(tbcityrto, lblcityrto);
+    }
+
+    protected void ddlvehicletype_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        lblerrvehicletype.Visible = false;
+    }
+
+    protected void ddlvehiclepur_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        lblvehicleerrpur.Visible = false;
+    }
+
+    protected void ddldealerdetails_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        lblerredealer.Visible = false;
+    }
+
+    protected void ddlstaterto_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        lblerrorstate.Visible = false;
+    }
+
     protected void vehicleadd_Click(object sender, EventArgs e) { }
     protected void vehiclepuradd_Click(object sender, EventArgs e) { }
     protected void btnadddealer_Click(object sender, EventArgs e) { }

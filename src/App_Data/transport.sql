@@ -1,2 +1,17 @@
 -- Schema of the transport module's SQLite database; applied when the database file is new.
+
+-- Entries of the vehicle master's four lists; list is the drop-down's ID (ddlvehicletype,
+-- ddlvehiclepur, ddldealerdetails, ddlstaterto).
 CREATE TABLE vehicle_list (list TEXT NOT NULL, name TEXT NOT NULL, PRIMARY KEY (list, name));
+
+-- One row a vehicle; each column is named after the vehicle master's input that holds it.
+CREATE TABLE vehicle (
+    tbvehiid TEXT PRIMARY KEY,
+    ddlvehicletype TEXT, tbregno TEXT, tbregdate TEXT, tbrcno TEXT, txt_cheese TEXT, tbenginno TEXT,
+    rbold INTEGER, tbnoowner TEXT, tbvehiclecast TEXT, tbtax TEXT, tbinsurance TEXT, tbtotalpuramount TEXT,
+    ddlvehiclepur TEXT, tbpuron TEXT, tbplacereg TEXT, tbduration TEXT, tbseatcapacity TEXT,
+    tbmaxallowed TEXT, tbintial TEXT, txtkm TEXT, tbrenewdate TEXT, ddlgender TEXT, tbtotaltravel TEXT,
+    tbstudent TEXT, tbstaff TEXT, tbmanudate TEXT, rbdealer INTEGER, ddldealerdetails TEXT,
+    tbaddress1 TEXT, tbaddress2 TEXT, tbcityrto TEXT, ddlstaterto TEXT, tbpincoderto TEXT,
+    tbrtocontact TEXT, tbcontactnumber TEXT
+);

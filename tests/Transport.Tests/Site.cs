@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
+using Mono.Data.Sqlite;
 using Xunit;
 
 /// <summary>
@@ -41,7 +42,7 @@ public sealed class Site : IDisposable
             {
                 try
                 {
-                    if (client.GetAsync(new Uri(BaseAddress, "web.config")).Result.StatusCode != HttpStatusCode.BadGateway)
+                    if (client.GetAsync(new Uri(BaseAddress, "TransportMod/Transport_new.aspx")).Result.StatusCode == HttpStatusCode.OK)
                         break;
                 }
                 catch (AggregateException) when (DateTime.Now < end)
@@ -55,6 +56,19 @@ public sealed class Site : IDisposable
     public Uri BaseAddress { get; }
 
     public string Root { get; }
+
+    /// <summary>Runs SQL on the site's database (made by the first request), as another program would.</summary>
+    public void Execute(string sql, params object[] values)
+    {
+        using (SqliteConnection con = new SqliteConnection("Data Source=" + Path.Combine(Root, "App_Data", "transport.db")))
+        using (SqliteCommand cmd = new SqliteCommand(sql, con))
+        {
+            con.Open();
+            for (int i = 0; i < values.Length; i++)
+                cmd.Parameters.AddWithValue("@" + i, values[i]);
+            cmd.ExecuteNonQuery();
+        }
+    }
 
     public void Dispose()
     {

@@ -12,7 +12,7 @@ using Xunit;
 /// </summary>
 public sealed class WebForm
 {
-    private static readonly Regex Tag = new Regex(@"<(input|select|textarea)\b([^>]*)>(?:(.*?)</\1>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+    private static readonly Regex Tag = new Regex(@"<(input|select|textarea)\b((?:[^>""]|""[^""]*"")*)>(?:(.*?)</\1>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
     private static readonly Regex Attr = new Regex(@"([\w:-]+)=""([^""]*)""");
     private static readonly Regex Option = new Regex(@"<option([^>]*)>(.*?)</option>", RegexOptions.Singleline);
 
@@ -31,7 +31,7 @@ public sealed class WebForm
         foreach (Match m in Tag.Matches(Html))
         {
             Dictionary<string, string> field = Attr.Matches(m.Groups[2].Value).Cast<Match>()
-                .ToDictionary(a => a.Groups[1].Value.ToLowerInvariant(), a => WebUtility.HtmlDecode(a.Groups[2].Value));
+                .GroupBy(a => a.Groups[1].Value.ToLowerInvariant()).ToDictionary(a => a.Key, a => WebUtility.HtmlDecode(a.First().Groups[2].Value));
             field["tag"] = m.Groups[1].Value.ToLowerInvariant();
             if (m.Groups[2].Value.Contains("checked")) field["checked"] = "checked";
             if (field["tag"] == "select")
@@ -39,16 +39,20 @@ public sealed class WebForm
                 List<Match> options = Option.Matches(m.Groups[3].Value).Cast<Match>().ToList();
                 field["options"] = string.Join("\n", options.Select(o => WebUtility.HtmlDecode(o.Groups[2].Value)));
                 Match chosen = options.FirstOrDefault(o => o.Groups[1].Value.Contains("selected")) ?? options.FirstOrDefault();
-                field["value"] = chosen == null ? "" : WebUtility.HtmlDecode(Attr.Match(chosen.Groups[1].Value).Groups[2].Value);
+                field["value"] = chosen == null ? "" : OptionValue(chosen);
             }
             else if (field["tag"] == "textarea")
                 field["value"] = WebUtility.HtmlDecode(m.Groups[3].Value);
+            else if (!field.ContainsKey("value"))
+                field["value"] = field["type"] == "checkbox" || field["type"] == "radio" ? "on" : "";
             if (field.ContainsKey("name"))
                 fields.Add(field);
         }
     }
 
     public HttpResponseMessage Response { get; }
+
+    private static string OptionValue(Match option) => WebUtility.HtmlDecode(Regex.Match(option.Groups[1].Value, @"value=""([^""]*)""").Groups[1].Value);
 
     public string Html { get; }
 
@@ -95,7 +99,7 @@ public sealed class WebForm
         Dictionary<string, string> field = Field(id);
         Match option = Option.Matches(Regex.Match(Html, @"<select[^>]*id=""" + field["id"] + @""".*?</select>", RegexOptions.Singleline).Value)
             .Cast<Match>().First(o => WebUtility.HtmlDecode(o.Groups[2].Value) == optionText);
-        field["value"] = WebUtility.HtmlDecode(Attr.Match(option.Groups[1].Value).Groups[2].Value);
+        field["value"] = OptionValue(option);
         return this;
     }
 
@@ -119,7 +123,12 @@ public sealed class WebForm
     public WebForm Click(string id) => Post(null, Field(id));
 
     /// <summary>Posts the form as an auto-postback control does after a change.</summary>
-    public WebForm Change(string id) => Post(Field(id)["name"], null);
+    public WebForm Change(string id)
+    {
+        Dictionary<string, string> field = Field(id);
+        Match target = Regex.Match(string.Concat(field.Where(a => a.Key.StartsWith("on")).Select(a => a.Value)), @"__doPostBack\(\\?'([^'\\]*)");
+        return Post(target.Success ? target.Groups[1].Value : field["name"], null);
+    }
 
     /// <summary>Posts the form for a control's own postback event (such as a grid's cell click).</summary>
     public WebForm PostBack(string uniqueId, string argument) => Post(uniqueId, null, argument);
@@ -133,15 +142,14 @@ public sealed class WebForm
             if (f.ContainsKey("disabled") || type == "file" || (type == "submit" || type == "image") && f != button
                 || (type == "checkbox" || type == "radio") && !f.ContainsKey("checked"))
                 continue;
-            string value = f["name"] == "__EVENTTARGET" ? target ?? "" : f["name"] == "__EVENTARGUMENT" ? argument : f.ContainsKey("value") ? f["value"] : "on";
+            string value = f["name"] == "__EVENTTARGET" ? target ?? "" : f["name"] == "__EVENTARGUMENT" ? argument : f["value"];
             content.Add(new StringContent(value), f["name"]);
         }
-        foreach (Dictionary<string, string> f in fields.Where(f => f.ContainsKey("type") && f["type"] == "file" && !f.ContainsKey("disabled")))
+        foreach (KeyValuePair<string, Tuple<string, byte[]>> file in files)
         {
-            Tuple<string, byte[]> file;
-            ByteArrayContent part = new ByteArrayContent(files.TryGetValue(f["name"], out file) ? file.Item2 : new byte[0]);
+            ByteArrayContent part = new ByteArrayContent(file.Value.Item2);
             part.Headers.Add("Content-Type", "application/octet-stream");
-            content.Add(part, f["name"], file == null ? "" : file.Item1);
+            content.Add(part, file.Key, file.Value.Item1);
         }
         return new WebForm(client, url, client.PostAsync(url, content).Result);
     }
