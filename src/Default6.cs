@@ -55,6 +55,11 @@ public partial class Default6 : Page
 
     protected void Page_Load(object sender, EventArgs e)
     {
+        // A click on a list shows its + and - buttons through the page's own script functions.
+        ddlvehicletype.Attributes["onclick"] = "vehicltype()";
+        ddlvehiclepur.Attributes["onclick"] = "vehiclepur()";
+        ddldealerdetails.Attributes["onclick"] = "dealer()";
+        ddlstaterto.Attributes["onclick"] = "state()";
         if (!IsPostBack)
             foreach (DropDownList list in VehicleLists)
                 BindList(list);
@@ -325,16 +330,87 @@ public partial class Default6 : Page
         lblerrorstate.Visible = false;
     }
 
-    protected void vehicleadd_Click(object sender, EventArgs e) { }
-    protected void vehiclepuradd_Click(object sender, EventArgs e) { }
-    protected void btnadddealer_Click(object sender, EventArgs e) { }
-    protected void statertoadd_Click(object sender, EventArgs e) { }
-    protected void addnew_Click(object sender, EventArgs e) { }
-    protected void exitnew_Click(object sender, EventArgs e) { }
-    protected void vehicleremove_Click(object sender, EventArgs e) { }
-    protected void vehiclepurremove_Click(object sender, EventArgs e) { }
-    protected void btnremovedealer_Click(object sender, EventArgs e) { }
-    protected void statertoremove_Click(object sender, EventArgs e) { }
+    /// <summary>The error label beside each of the four lists.</summary>
+    private Label ErrorOf(DropDownList list)
+    {
+        return list == ddlvehicletype ? lblerrvehicletype : list == ddlvehiclepur ? lblvehicleerrpur
+            : list == ddldealerdetails ? lblerredealer : lblerrorstate;
+    }
+
+    /// <summary>Opens Paneladd for a list; addnew_Click stores the typed name in that list.</summary>
+    private void OpenAdd(DropDownList list, string caption)
+    {
+        ViewState["addlist"] = list.ID;
+        newcaption.InnerText = "Add " + caption;
+        tbaddnew.Text = "";
+        Paneladd.Visible = true;
+    }
+
+    protected void vehicleadd_Click(object sender, EventArgs e)
+    {
+        OpenAdd(ddlvehicletype, "Vehicle Type");
+    }
+
+    protected void vehiclepuradd_Click(object sender, EventArgs e)
+    {
+        OpenAdd(ddlvehiclepur, "Purpose");
+    }
+
+    protected void btnadddealer_Click(object sender, EventArgs e)
+    {
+        OpenAdd(ddldealerdetails, "Dealer");
+    }
+
+    protected void statertoadd_Click(object sender, EventArgs e)
+    {
+        OpenAdd(ddlstaterto, "State");
+    }
+
+    protected void addnew_Click(object sender, EventArgs e)
+    {
+        DropDownList list = VehicleLists.First(l => l.ID == (string)ViewState["addlist"]);
+        string name = tbaddnew.Text.Trim();
+        if (!Check(name != "", ErrorOf(list), "Enter a name") || !Check(list.Items.FindByValue(name) == null, ErrorOf(list), name + " is already in the list"))
+            return;
+        TransportDb.Execute("INSERT INTO vehicle_list (list, name) VALUES (@0, @1)", list.ID, name);
+        BindList(list);
+        SelectValue(list, name);
+        Paneladd.Visible = false;
+    }
+
+    protected void exitnew_Click(object sender, EventArgs e)
+    {
+        Paneladd.Visible = false;
+    }
+
+    private void RemoveSelected(DropDownList list)
+    {
+        if (!Check(list.SelectedIndex > 0, ErrorOf(list), "Select an entry to remove"))
+            return;
+        TransportDb.Execute("DELETE FROM vehicle_list WHERE list = @0 AND name = @1", list.ID, list.SelectedValue);
+        BindList(list);
+    }
+
+    protected void vehicleremove_Click(object sender, EventArgs e)
+    {
+        RemoveSelected(ddlvehicletype);
+    }
+
+    protected void vehiclepurremove_Click(object sender, EventArgs e)
+    {
+        RemoveSelected(ddlvehiclepur);
+    }
+
+    protected void btnremovedealer_Click(object sender, EventArgs e)
+    {
+        RemoveSelected(ddldealerdetails);
+    }
+
+    protected void statertoremove_Click(object sender, EventArgs e)
+    {
+        RemoveSelected(ddlstaterto);
+    }
+
     protected void addrowPermit(object sender, EventArgs e) { }
     protected void addremovePermit(object sender, EventArgs e) { }
     protected void FpSpread1_click(object sender, SpreadCommandEventArgs e) { }

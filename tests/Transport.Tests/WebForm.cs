@@ -75,6 +75,8 @@ public sealed class WebForm
 
     public string Value(string id) => Field(id)["value"];
 
+    public string Attribute(string id, string name) => Field(id).TryGetValue(name, out string value) ? value : null;
+
     public bool IsChecked(string id) => Field(id).ContainsKey("checked");
 
     public bool IsEnabled(string id) => !Field(id).ContainsKey("disabled");
