@@ -1,11 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Web.UI;
 using System.Web.UI.WebControls;
+using AjaxControlToolkit;
 using FarPoint.Web.Spread;
 
 /// <summary>
@@ -60,9 +62,13 @@ public partial class Default6 : Page
         ddlvehiclepur.Attributes["onclick"] = "vehiclepur()";
         ddldealerdetails.Attributes["onclick"] = "dealer()";
         ddlstaterto.Attributes["onclick"] = "state()";
-        if (!IsPostBack)
-            foreach (DropDownList list in VehicleLists)
-                BindList(list);
+        if (IsPostBack)
+            return;
+        foreach (DropDownList list in VehicleLists)
+            BindList(list);
+        SetColumns(FpSpread1, "Permit No", "From Date", "To Date");
+        SetColumns(sprdMaininsurance, "Policy No", "Company", "From Date", "To Date", "Amount", "Certificate");
+        SetColumns(sprdmainFC, "FC No", "From Date", "To Date", "Certificate");
     }
 
     private void BindList(DropDownList list)
@@ -146,6 +152,8 @@ public partial class Default6 : Page
         ddlgender.ClearSelection();
         rbnew.Checked = rbold.Checked = rbpruindu.Checked = rbdealer.Checked = false;
         tbnoowner.Enabled = ddldealerdetails.Enabled = true;
+        foreach (FpSpread grid in Grids)
+            grid.Sheets[0].RowCount = 0;
         Buttondelete.Enabled = false;
     }
 
@@ -178,6 +186,15 @@ public partial class Default6 : Page
         bool known = TransportDb.Select("SELECT 1 FROM vehicle WHERE tbvehiid = @0", values[0]).Rows.Count > 0;
         TransportDb.Execute("INSERT OR REPLACE INTO vehicle (" + string.Join(", ", columns) + ") VALUES ("
             + string.Join(", ", columns.Select((c, i) => "@" + i)) + ")", values.ToArray());
+        TransportDb.Execute("DELETE FROM vehicle_grid WHERE tbvehiid = @0", values[0]);
+        foreach (FpSpread grid in Grids)
+        {
+            SheetView sheet = grid.Sheets[0];
+            for (int r = 0; r < sheet.RowCount; r++)
+                for (int c = 0; c < sheet.ColumnCount; c++)
+                    TransportDb.Execute("INSERT INTO vehicle_grid (tbvehiid, grid, row, col, text, data) VALUES (@0, @1, @2, @3, @4, @5)",
+                        values[0], grid.ID, r, c, sheet.Cells[r, c].Text, sheet.Cells[r, c].Tag);
+        }
         ShowMessage(known ? "Updated Successfully" : "Saved Successfully");
     }
 
@@ -199,6 +216,16 @@ public partial class Default6 : Page
         rbpruindu.Checked = !rbdealer.Checked;
         tbnoowner.Enabled = rbold.Checked;
         ddldealerdetails.Enabled = rbdealer.Checked;
+        foreach (FpSpread grid in Grids)
+            grid.Sheets[0].RowCount = 0;
+        foreach (DataRow cell in TransportDb.Select("SELECT * FROM vehicle_grid WHERE tbvehiid = @0", row["tbvehiid"]).Rows)
+        {
+            SheetView sheet = Grids.First(g => g.ID == (string)cell["grid"]).Sheets[0];
+            int r = Convert.ToInt32(cell["row"]), c = Convert.ToInt32(cell["col"]);
+            sheet.RowCount = Math.Max(sheet.RowCount, r + 1);
+            sheet.Cells[r, c].Text = cell["text"] as string;
+            sheet.Cells[r, c].Tag = cell["data"] as byte[];
+        }
     }
 
     protected void Buttondelete_Click(object sender, EventArgs e)
@@ -209,6 +236,7 @@ public partial class Default6 : Page
     protected void btnOk_Click(object sender, EventArgs e)
     {
         TransportDb.Execute("DELETE FROM vehicle WHERE tbvehiid = @0", tbvehiid.Text.Trim());
+        TransportDb.Execute("DELETE FROM vehicle_grid WHERE tbvehiid = @0", tbvehiid.Text.Trim());
         ClearVehicle();
         ShowMessage("Deleted Successfully");
     }
@@ -411,22 +439,148 @@ public partial class Default6 : Page
         RemoveSelected(ddlstaterto);
     }
 
-    protected void addrowPermit(object sender, EventArgs e) { }
-    protected void addremovePermit(object sender, EventArgs e) { }
-    protected void FpSpread1_click(object sender, SpreadCommandEventArgs e) { }
-    protected void FpSpread1_ButtonCommand(object sender, SpreadCommandEventArgs e) { }
-    protected void FpSpread1prerender(object sender, EventArgs e) { }
-    protected void addrowfee(object sender, EventArgs e) { }
-    protected void addremoveinsurance(object sender, EventArgs e) { }
-    protected void sprdMaininsurance_CellClick(object sender, SpreadCommandEventArgs e) { }
-    protected void sprdMaininsurance_ButtonCommand(object sender, SpreadCommandEventArgs e) { }
-    protected void btncertifiInsurance1_Click(object sender, EventArgs e) { }
-    protected void sprdMaininsuranceprerender(object sender, EventArgs e) { }
-    protected void addrowFC(object sender, EventArgs e) { }
-    protected void addremoveFC(object sender, EventArgs e) { }
-    protected void sprdmainFC_CellClick(object sender, SpreadCommandEventArgs e) { }
-    protected void sprdmainFC_ButtonCommand(object sender, SpreadCommandEventArgs e) { }
-    protected void btncertifiFC1_Click(object sender, EventArgs e) { }
-    protected void sprdmainFCprerender(object sender, EventArgs e) { }
+    private FpSpread[] Grids
+    {
+        get { return new FpSpread[] { FpSpread1, sprdMaininsurance, sprdmainFC }; }
+    }
+
+    private static void SetColumns(FpSpread grid, params string[] captions)
+    {
+        SheetView sheet = grid.Sheets[0];
+        sheet.ColumnCount = captions.Length;
+        for (int c = 0; c < captions.Length; c++)
+            sheet.ColumnHeader.Cells[0, c].Text = captions[c];
+        if (captions[captions.Length - 1] == "Certificate")
+            sheet.Columns[captions.Length - 1].CellType = new ButtonCellType { Text = "Certificate" };
+    }
+
+    private static void AddRow(FpSpread grid)
+    {
+        grid.Sheets[0].RowCount++;
+    }
+
+    /// <summary>Removes the row that was clicked last (the click handlers remember it by the grid's ID).</summary>
+    private void RemoveRow(FpSpread grid, Label error)
+    {
+        object row = ViewState[grid.ID];
+        if (!Check(row != null && (int)row < grid.Sheets[0].RowCount, error, "Select a row to remove"))
+            return;
+        grid.Sheets[0].RemoveRows((int)row, 1);
+        ViewState.Remove(grid.ID);
+    }
+
+    private void RememberRow(FpSpread grid, SpreadCommandEventArgs e)
+    {
+        ViewState[grid.ID] = ((Point)e.CommandArgument).Y;
+    }
+
+    private static void NumberRows(object grid)
+    {
+        SheetView sheet = ((FpSpread)grid).Sheets[0];
+        for (int r = 0; r < sheet.RowCount; r++)
+            sheet.RowHeader.Cells[r, 0].Text = (r + 1).ToString();
+    }
+
+    /// <summary>Keeps the chosen file as the certificate of the row whose button opened the dialog.</summary>
+    private void KeepCertificate(FpSpread grid, FileUpload upload, Label error, ModalPopupExtender dialog)
+    {
+        if (!Check(upload.HasFile, error, "Choose the certificate file"))
+        {
+            dialog.Show();
+            return;
+        }
+        SheetView sheet = grid.Sheets[0];
+        Cell cell = sheet.Cells[(int)ViewState[grid.ID], sheet.ColumnCount - 1];
+        cell.Text = upload.FileName;
+        cell.Tag = upload.FileBytes;
+    }
+
+    protected void addrowPermit(object sender, EventArgs e)
+    {
+        AddRow(FpSpread1);
+    }
+
+    protected void addremovePermit(object sender, EventArgs e)
+    {
+        RemoveRow(FpSpread1, lblerrordisplay);
+    }
+
+    protected void FpSpread1_click(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(FpSpread1, e);
+    }
+
+    protected void FpSpread1_ButtonCommand(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(FpSpread1, e);
+    }
+
+    protected void FpSpread1prerender(object sender, EventArgs e)
+    {
+        NumberRows(sender);
+    }
+
+    protected void addrowfee(object sender, EventArgs e)
+    {
+        AddRow(sprdMaininsurance);
+    }
+
+    protected void addremoveinsurance(object sender, EventArgs e)
+    {
+        RemoveRow(sprdMaininsurance, lblerror);
+    }
+
+    protected void sprdMaininsurance_CellClick(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(sprdMaininsurance, e);
+    }
+
+    protected void sprdMaininsurance_ButtonCommand(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(sprdMaininsurance, e);
+        mpedirect.Show();
+    }
+
+    protected void btncertifiInsurance1_Click(object sender, EventArgs e)
+    {
+        KeepCertificate(sprdMaininsurance, FileUpload3, lblerror, mpedirect);
+    }
+
+    protected void sprdMaininsuranceprerender(object sender, EventArgs e)
+    {
+        NumberRows(sender);
+    }
+
+    protected void addrowFC(object sender, EventArgs e)
+    {
+        AddRow(sprdmainFC);
+    }
+
+    protected void addremoveFC(object sender, EventArgs e)
+    {
+        RemoveRow(sprdmainFC, lblinserrorcer);
+    }
+
+    protected void sprdmainFC_CellClick(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(sprdmainFC, e);
+    }
+
+    protected void sprdmainFC_ButtonCommand(object sender, SpreadCommandEventArgs e)
+    {
+        RememberRow(sprdmainFC, e);
+        mpedirect1.Show();
+    }
+
+    protected void btncertifiFC1_Click(object sender, EventArgs e)
+    {
+        KeepCertificate(sprdmainFC, FileUpload4, lblinserrorcer, mpedirect1);
+    }
+
+    protected void sprdmainFCprerender(object sender, EventArgs e)
+    {
+        NumberRows(sender);
+    }
+
     protected void btnphotoupload_Click(object sender, EventArgs e) { }
 }

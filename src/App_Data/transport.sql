@@ -15,3 +15,10 @@ CREATE TABLE vehicle (
     tbaddress1 TEXT, tbaddress2 TEXT, tbcityrto TEXT, ddlstaterto TEXT, tbpincoderto TEXT,
     tbrtocontact TEXT, tbcontactnumber TEXT
 );
+
+-- The cells of the vehicle master's permit, insurance and FC grids; grid is the grid's ID, data a
+-- certificate file kept with its cell.
+CREATE TABLE vehicle_grid (
+    tbvehiid TEXT NOT NULL, grid TEXT NOT NULL, row INTEGER NOT NULL, col INTEGER NOT NULL, text TEXT, data BLOB,
+    PRIMARY KEY (tbvehiid, grid, row, col)
+);

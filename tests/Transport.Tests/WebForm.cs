@@ -68,7 +68,8 @@ public sealed class WebForm
 
     private Dictionary<string, string> Field(string id)
     {
-        Dictionary<string, string> field = fields.FirstOrDefault(f => f.ContainsKey("id") && (f["id"] == id || f["id"].EndsWith("_" + id)));
+        Dictionary<string, string> field = fields.FirstOrDefault(f => f.ContainsKey("id") && (f["id"] == id || f["id"].EndsWith("_" + id)))
+            ?? fields.FirstOrDefault(f => f["name"].EndsWith("$" + id));
         Assert.True(field != null, "no field " + id);
         return field;
     }
@@ -132,8 +133,14 @@ public sealed class WebForm
         return Post(target.Success ? target.Groups[1].Value : field["name"], null);
     }
 
-    /// <summary>Posts the form for a control's own postback event (such as a grid's cell click).</summary>
-    public WebForm PostBack(string uniqueId, string argument) => Post(uniqueId, null, argument);
+    /// <summary>Posts the form as the page's script does for a control's own event (such as a grid's cell
+    /// click), where the page renders that event for the control.</summary>
+    public WebForm PostBack(string id, string argument)
+    {
+        Match call = Regex.Match(WebUtility.HtmlDecode(Html), @"__doPostBack\('([^']*\$" + id + "'),'" + argument + "'\\)");
+        Assert.True(call.Success, "no postback " + argument + " on " + id);
+        return Post(call.Groups[1].Value.TrimEnd('\''), null, argument);
+    }
 
     private WebForm Post(string target, Dictionary<string, string> button, string argument = "")
     {
