@@ -154,6 +154,8 @@ public partial class Default6 : Page
         tbnoowner.Enabled = ddldealerdetails.Enabled = true;
         foreach (FpSpread grid in Grids)
             grid.Sheets[0].RowCount = 0;
+        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews)
+            preview.ImageUrl = "";
         Buttondelete.Enabled = false;
     }
 
@@ -195,6 +197,13 @@ public partial class Default6 : Page
                     TransportDb.Execute("INSERT INTO vehicle_grid (tbvehiid, grid, row, col, text, data) VALUES (@0, @1, @2, @3, @4, @5)",
                         values[0], grid.ID, r, c, sheet.Cells[r, c].Text, sheet.Cells[r, c].Tag);
         }
+        TransportDb.Execute("DELETE FROM vehicle_photo WHERE tbvehiid = @0", values[0]);
+        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews.Where(p => p.ImageUrl.StartsWith("data:")))
+        {
+            string[] parts = preview.ImageUrl.Substring("data:".Length).Split(new[] { ";base64," }, StringSplitOptions.None);
+            TransportDb.Execute("INSERT INTO vehicle_photo (tbvehiid, image, type, data) VALUES (@0, @1, @2, @3)",
+                values[0], preview.ID, parts[0], Convert.FromBase64String(parts[1]));
+        }
         ShowMessage(known ? "Updated Successfully" : "Saved Successfully");
     }
 
@@ -226,6 +235,10 @@ public partial class Default6 : Page
             sheet.Cells[r, c].Text = cell["text"] as string;
             sheet.Cells[r, c].Tag = cell["data"] as byte[];
         }
+        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews)
+            preview.ImageUrl = "";
+        foreach (DataRow photo in TransportDb.Select("SELECT * FROM vehicle_photo WHERE tbvehiid = @0", row["tbvehiid"]).Rows)
+            PhotoPreviews.First(p => p.ID == (string)photo["image"]).ImageUrl = DataUrl((string)photo["type"], (byte[])photo["data"]);
     }
 
     protected void Buttondelete_Click(object sender, EventArgs e)
@@ -237,6 +250,7 @@ public partial class Default6 : Page
     {
         TransportDb.Execute("DELETE FROM vehicle WHERE tbvehiid = @0", tbvehiid.Text.Trim());
         TransportDb.Execute("DELETE FROM vehicle_grid WHERE tbvehiid = @0", tbvehiid.Text.Trim());
+        TransportDb.Execute("DELETE FROM vehicle_photo WHERE tbvehiid = @0", tbvehiid.Text.Trim());
         ClearVehicle();
         ShowMessage("Deleted Successfully");
     }
@@ -582,5 +596,39 @@ public partial class Default6 : Page
         NumberRows(sender);
     }
 
-    protected void btnphotoupload_Click(object sender, EventArgs e) { }
+    private FileUpload[] PhotoUploads
+    {
+        get { return new FileUpload[] { FileUploadnew, imgUpload2, imgUpload3, imgUpload4, imgUpload5, imgUpload6, imgUpload7, imgUpload8, imgUpload9 }; }
+    }
+
+    /// <summary>The previews of the nine photo sections, in the order of their upload buttons.</summary>
+    private System.Web.UI.WebControls.Image[] PhotoPreviews
+    {
+        get
+        {
+            return new System.Web.UI.WebControls.Image[] { ImageRegCer, ImgBackPhoto, imgFrontPhoto, imgleftphoto, imgrightphoto,
+                imgother1photo, imgother2photo, imgother3photo, imgother4photo };
+        }
+    }
+
+    private static string DataUrl(string contentType, byte[] data)
+    {
+        return "data:" + contentType + ";base64," + Convert.ToBase64String(data);
+    }
+
+    /// <summary>
+    /// The upload button of each photo section (btnphotoupload1 to 9): the chosen file shows in the
+    /// section's preview, which holds it until Save.
+    /// </summary>
+    protected void btnphotoupload_Click(object sender, EventArgs e)
+    {
+        int section = int.Parse(((Control)sender).ID.Substring("btnphotoupload".Length)) - 1;
+        FileUpload upload = PhotoUploads[section];
+        if (!upload.HasFile)
+        {
+            ShowMessage("Choose a photo to upload");
+            return;
+        }
+        PhotoPreviews[section].ImageUrl = DataUrl(upload.PostedFile.ContentType, upload.FileBytes);
+    }
 }

@@ -22,3 +22,8 @@ CREATE TABLE vehicle_grid (
     tbvehiid TEXT NOT NULL, grid TEXT NOT NULL, row INTEGER NOT NULL, col INTEGER NOT NULL, text TEXT, data BLOB,
     PRIMARY KEY (tbvehiid, grid, row, col)
 );
+
+-- The photos of a vehicle; image is the ID of the vehicle master's preview that shows it.
+CREATE TABLE vehicle_photo (
+    tbvehiid TEXT NOT NULL, image TEXT NOT NULL, type TEXT NOT NULL, data BLOB NOT NULL, PRIMARY KEY (tbvehiid, image)
+);
