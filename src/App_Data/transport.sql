@@ -27,3 +27,10 @@ CREATE TABLE vehicle_grid (
 CREATE TABLE vehicle_photo (
     tbvehiid TEXT NOT NULL, image TEXT NOT NULL, type TEXT NOT NULL, data BLOB NOT NULL, PRIMARY KEY (tbvehiid, image)
 );
+
+-- The bus routes that the route report reads: a row a stage of a route, with the vehicle that runs it
+-- and its times there. The route master that enters them is not part of this module.
+CREATE TABLE route (
+    route_id TEXT NOT NULL, vehicle_id TEXT NOT NULL, stage TEXT NOT NULL, stage_order INTEGER NOT NULL,
+    arrival TEXT, departure TEXT
+);

@@ -23,6 +23,18 @@ namespace FarPoint.Web.Spread
 
     public class CommandBarInfo
     {
+        private readonly Background background = new Background();
+
+        public string ButtonType { get; set; }
+
+        public bool Visible { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public Background Background
+        {
+            get { return background; }
+        }
+
         public Color BackColor { get; set; }
 
         public Color ButtonFaceColor { get; set; }
@@ -30,6 +42,11 @@ namespace FarPoint.Web.Spread
         public Color ButtonHighlightColor { get; set; }
 
         public Color ButtonShadowColor { get; set; }
+    }
+
+    public class Background
+    {
+        public string BackgroundImageUrl { get; set; }
     }
 
     public class Cell
@@ -106,6 +123,16 @@ namespace FarPoint.Web.Spread
 
         public string SheetName { get; set; }
 
+        public int EditTemplateColumnCount { get; set; }
+
+        public Color GridLineColor { get; set; }
+
+        public string GroupBarText { get; set; }
+
+        public Color SelectionBackColor { get; set; }
+
+        public Color SelectionForeColor { get; set; }
+
         public int ColumnCount { get; set; }
 
         public int RowCount { get; set; }
@@ -175,7 +202,7 @@ namespace FarPoint.Web.Spread
         }
     }
 
-    public class SheetViewCollection
+    public class SheetViewCollection : System.Collections.IList
     {
         private readonly List<SheetView> sheets = new List<SheetView>();
 
@@ -193,15 +220,59 @@ namespace FarPoint.Web.Spread
         {
             get { return sheets; }
         }
+
+        // The page parser adds the sheets of the markup through IList.
+        object System.Collections.IList.this[int index] { get { return sheets[index]; } set { sheets[index] = (SheetView)value; } }
+        bool System.Collections.IList.IsReadOnly { get { return false; } }
+        bool System.Collections.IList.IsFixedSize { get { return false; } }
+        int System.Collections.ICollection.Count { get { return sheets.Count; } }
+        object System.Collections.ICollection.SyncRoot { get { return this; } }
+        bool System.Collections.ICollection.IsSynchronized { get { return false; } }
+        int System.Collections.IList.Add(object value) { Add((SheetView)value); return sheets.Count - 1; }
+        bool System.Collections.IList.Contains(object value) { return sheets.Contains((SheetView)value); }
+        int System.Collections.IList.IndexOf(object value) { return sheets.IndexOf((SheetView)value); }
+        void System.Collections.IList.Insert(int index, object value) { sheets.Insert(index, (SheetView)value); }
+        void System.Collections.IList.Remove(object value) { sheets.Remove((SheetView)value); }
+        void System.Collections.IList.RemoveAt(int index) { sheets.RemoveAt(index); }
+        void System.Collections.IList.Clear() { sheets.Clear(); }
+        void System.Collections.ICollection.CopyTo(Array array, int index) { ((System.Collections.ICollection)sheets).CopyTo(array, index); }
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return sheets.GetEnumerator(); }
     }
 
-    public class FpSpread : WebControl, IPostBackDataHandler, IPostBackEventHandler
+    public partial class FpSpread : WebControl, IPostBackDataHandler, IPostBackEventHandler
     {
         private readonly CommandBarInfo commandBar = new CommandBarInfo();
         private readonly SheetViewCollection sheets = new SheetViewCollection();
+        private readonly TableItemStyle pager = new TableItemStyle();
+        private readonly TableItemStyle hierBar = new TableItemStyle();
+        private readonly TableItemStyle titleInfo = new TableItemStyle();
 
         public FpSpread() : base(HtmlTextWriterTag.Table)
         {
+        }
+
+        public int ActiveSheetViewIndex { get; set; }
+
+        public string DesignString { get; set; }
+
+        public bool EnableClientScript { get; set; }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle Pager
+        {
+            get { return pager; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle HierBar
+        {
+            get { return hierBar; }
+        }
+
+        [PersistenceMode(PersistenceMode.InnerProperty)]
+        public TableItemStyle TitleInfo
+        {
+            get { return titleInfo; }
         }
 
         public event SpreadCommandEventHandler ButtonCommand;
@@ -222,7 +293,7 @@ namespace FarPoint.Web.Spread
 
         private SheetView Sheet
         {
-            get { return sheets[0]; }
+            get { return sheets[ActiveSheetViewIndex]; }
         }
 
         private string CellName(int row, int column)
