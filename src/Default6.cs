@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Globalization;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -117,12 +116,17 @@ public partial class Default6 : Page
         return Check(!Filled(box) || IsDate(box.Text), error, "Enter date as dd-MM-yyyy");
     }
 
+    private bool CheckRegDate()
+    {
+        return Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy");
+    }
+
     private bool ValidVehicle()
     {
         return Check(ddlvehicletype.SelectedIndex > 0, lblerrvehicletype, "Select Vehicle Type")
             & Required(tbvehiid, lblerrvehiid, "Vehicle ID")
             & Required(tbregno, lblerrordisplay, "Registration No")
-            & Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy")
+            & CheckRegDate()
             & Required(tbrcno, lblerrrcno, "RC No")
             & Required(tbseatcapacity, Label13, "Seat Capacity")
             & Required(txtkm, Label14, "Mileage")
@@ -152,11 +156,23 @@ public partial class Default6 : Page
         ddlgender.ClearSelection();
         rbnew.Checked = rbold.Checked = rbpruindu.Checked = rbdealer.Checked = false;
         tbnoowner.Enabled = ddldealerdetails.Enabled = true;
+        ClearGridsAndPhotos();
+        Buttondelete.Enabled = false;
+    }
+
+    private void ClearGridsAndPhotos()
+    {
         foreach (FpSpread grid in Grids)
             grid.Sheets[0].RowCount = 0;
-        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews)
+        foreach (Image preview in PhotoPreviews)
             preview.ImageUrl = "";
-        Buttondelete.Enabled = false;
+    }
+
+    /// <summary>Deletes the vehicle's rows from the given tables.</summary>
+    private static void DeleteVehicle(string id, params string[] tables)
+    {
+        foreach (string table in tables)
+            TransportDb.Execute("DELETE FROM " + table + " WHERE tbvehiid = @0", id);
     }
 
     protected void btnNew_Click(object sender, EventArgs e)
@@ -188,7 +204,7 @@ public partial class Default6 : Page
         bool known = TransportDb.Select("SELECT 1 FROM vehicle WHERE tbvehiid = @0", values[0]).Rows.Count > 0;
         TransportDb.Execute("INSERT OR REPLACE INTO vehicle (" + string.Join(", ", columns) + ") VALUES ("
             + string.Join(", ", columns.Select((c, i) => "@" + i)) + ")", values.ToArray());
-        TransportDb.Execute("DELETE FROM vehicle_grid WHERE tbvehiid = @0", values[0]);
+        DeleteVehicle(tbvehiid.Text.Trim(), "vehicle_grid", "vehicle_photo");
         foreach (FpSpread grid in Grids)
         {
             SheetView sheet = grid.Sheets[0];
@@ -197,8 +213,7 @@ public partial class Default6 : Page
                     TransportDb.Execute("INSERT INTO vehicle_grid (tbvehiid, grid, row, col, text, data) VALUES (@0, @1, @2, @3, @4, @5)",
                         values[0], grid.ID, r, c, sheet.Cells[r, c].Text, sheet.Cells[r, c].Tag);
         }
-        TransportDb.Execute("DELETE FROM vehicle_photo WHERE tbvehiid = @0", values[0]);
-        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews.Where(p => p.ImageUrl.StartsWith("data:")))
+        foreach (Image preview in PhotoPreviews.Where(p => p.ImageUrl.StartsWith("data:")))
         {
             string[] parts = preview.ImageUrl.Substring("data:".Length).Split(new[] { ";base64," }, StringSplitOptions.None);
             TransportDb.Execute("INSERT INTO vehicle_photo (tbvehiid, image, type, data) VALUES (@0, @1, @2, @3)",
@@ -225,8 +240,7 @@ public partial class Default6 : Page
         rbpruindu.Checked = !rbdealer.Checked;
         tbnoowner.Enabled = rbold.Checked;
         ddldealerdetails.Enabled = rbdealer.Checked;
-        foreach (FpSpread grid in Grids)
-            grid.Sheets[0].RowCount = 0;
+        ClearGridsAndPhotos();
         foreach (DataRow cell in TransportDb.Select("SELECT * FROM vehicle_grid WHERE tbvehiid = @0", row["tbvehiid"]).Rows)
         {
             SheetView sheet = Grids.First(g => g.ID == (string)cell["grid"]).Sheets[0];
@@ -235,8 +249,6 @@ public partial class Default6 : Page
             sheet.Cells[r, c].Text = cell["text"] as string;
             sheet.Cells[r, c].Tag = cell["data"] as byte[];
         }
-        foreach (System.Web.UI.WebControls.Image preview in PhotoPreviews)
-            preview.ImageUrl = "";
         foreach (DataRow photo in TransportDb.Select("SELECT * FROM vehicle_photo WHERE tbvehiid = @0", row["tbvehiid"]).Rows)
             PhotoPreviews.First(p => p.ID == (string)photo["image"]).ImageUrl = DataUrl((string)photo["type"], (byte[])photo["data"]);
     }
@@ -248,9 +260,7 @@ public partial class Default6 : Page
 
     protected void btnOk_Click(object sender, EventArgs e)
     {
-        TransportDb.Execute("DELETE FROM vehicle WHERE tbvehiid = @0", tbvehiid.Text.Trim());
-        TransportDb.Execute("DELETE FROM vehicle_grid WHERE tbvehiid = @0", tbvehiid.Text.Trim());
-        TransportDb.Execute("DELETE FROM vehicle_photo WHERE tbvehiid = @0", tbvehiid.Text.Trim());
+        DeleteVehicle(tbvehiid.Text.Trim(), "vehicle", "vehicle_grid", "vehicle_photo");
         ClearVehicle();
         ShowMessage("Deleted Successfully");
     }
@@ -307,7 +317,7 @@ public partial class Default6 : Page
 
     protected void tbregdate_TextChanged(object sender, EventArgs e)
     {
-        Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy");
+        CheckRegDate();
     }
 
     protected void tbpuron_TextChanged(object sender, EventArgs e)
@@ -485,7 +495,7 @@ public partial class Default6 : Page
 
     private void RememberRow(FpSpread grid, SpreadCommandEventArgs e)
     {
-        ViewState[grid.ID] = ((Point)e.CommandArgument).Y;
+        ViewState[grid.ID] = ((System.Drawing.Point)e.CommandArgument).Y;
     }
 
     private static void NumberRows(object grid)
@@ -602,11 +612,11 @@ public partial class Default6 : Page
     }
 
     /// <summary>The previews of the nine photo sections, in the order of their upload buttons.</summary>
-    private System.Web.UI.WebControls.Image[] PhotoPreviews
+    private Image[] PhotoPreviews
     {
         get
         {
-            return new System.Web.UI.WebControls.Image[] { ImageRegCer, ImgBackPhoto, imgFrontPhoto, imgleftphoto, imgrightphoto,
+            return new Image[] { ImageRegCer, ImgBackPhoto, imgFrontPhoto, imgleftphoto, imgrightphoto,
                 imgother1photo, imgother2photo, imgother3photo, imgother4photo };
         }
     }
