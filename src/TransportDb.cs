@@ -14,7 +14,7 @@ public static class TransportDb
 {
     private static readonly object schemaLock = new object();
 
-    public static SqliteConnection Open()
+    private static SqliteConnection Open()
     {
         string path = Path.Combine(HostingEnvironment.MapPath("~/App_Data"), "transport.db");
         string connection = ConfigurationManager.ConnectionStrings["Transport"].ConnectionString.Replace("|DataDirectory|", Path.GetDirectoryName(path) + Path.DirectorySeparatorChar);
