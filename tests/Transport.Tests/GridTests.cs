@@ -9,12 +9,9 @@ public class GridTests
     public GridTests(Site site)
     {
         this.site = site;
-        site.Execute("INSERT OR IGNORE INTO vehicle_list (list, name) VALUES ('ddlvehicletype', 'Bus')");
     }
 
-    private WebForm Filled(string id) => WebForm.Open(site, "TransportMod/Transport_new.aspx").Choose("ddlvehicletype", "Bus").Type("tbvehiid", id)
-        .Type("tbregno", "KL-1").Type("tbregdate", "01-06-2020").Type("tbrcno", "RC1").Type("tbseatcapacity", "40")
-        .Type("txtkm", "9").Type("tbtotaltravel", "40").Type("tbstudent", "38").Type("tbstaff", "2");
+    private WebForm Filled(string id) => VehicleMasterTests.Filled(site, id);
 
     private static string Shown(string panel) => "id=\"ctl00_MainContent_" + panel + "\"[^>]*style=\"[^\"]*display:block";
 

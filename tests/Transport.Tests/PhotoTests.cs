@@ -12,7 +12,6 @@ public class PhotoTests
     public PhotoTests(Site site)
     {
         this.site = site;
-        site.Execute("INSERT OR IGNORE INTO vehicle_list (list, name) VALUES ('ddlvehicletype', 'Bus')");
     }
 
     private static WebForm Open(Site site) => WebForm.Open(site, "TransportMod/Transport_new.aspx");
@@ -27,9 +26,7 @@ public class PhotoTests
     [Fact]
     public void UploadedPhotosAreSavedAndShownAgainOnLoad()
     {
-        WebForm page = Open(site).Choose("ddlvehicletype", "Bus").Type("tbvehiid", "V-PHOTO").Type("tbregno", "KL-2")
-            .Type("tbregdate", "01-06-2021").Type("tbrcno", "RC2").Type("tbseatcapacity", "30").Type("txtkm", "7")
-            .Type("tbtotaltravel", "30").Type("tbstudent", "28").Type("tbstaff", "2")
+        WebForm page = VehicleMasterTests.Filled(site, "V-PHOTO")
             .Attach("imgUpload3", "front.png", Front).Click("btnphotoupload3")
             .Attach("imgUpload9", "other4.jpg", Other).Click("btnphotoupload9");
         Assert.Equal(Front, Preview(page, "imgFrontPhoto"));

@@ -18,10 +18,16 @@ public class VehicleMasterTests
 
     private WebForm Open() => WebForm.Open(site, Page);
 
+    private WebForm Filled(string id) => Filled(site, id);
+
     /// <summary>The vehicle form with its starred fields filled in.</summary>
-    private WebForm Filled(string id) => Open().Choose("ddlvehicletype", "Bus").Type("tbvehiid", id)
+    public static WebForm Filled(Site site, string id)
+    {
+        site.Execute("INSERT OR IGNORE INTO vehicle_list (list, name) VALUES ('ddlvehicletype', 'Bus')");
+        return WebForm.Open(site, Page).Choose("ddlvehicletype", "Bus").Type("tbvehiid", id)
         .Type("tbregno", "KL-07-1234").Type("tbregdate", "01-06-2020").Type("tbrcno", "RC77")
         .Type("tbseatcapacity", "50").Type("txtkm", "8").Type("tbtotaltravel", "55").Type("tbstudent", "50").Type("tbstaff", "5");
+    }
 
     private WebForm Load(string id) => Open().Type("tbvehiid", id).Change("tbvehiid");
 
