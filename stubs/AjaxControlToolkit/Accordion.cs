@@ -1,5 +1,6 @@
 // Stand-in for the AjaxControlToolkit's Accordion (not served by any registry here): every pane's
-// header and content render in order, all open.
+// header and content render in order, all open. Each pane's content is its own positioning box of the
+// accordion's height, so what a pane places absolutely stays in that pane.
 namespace AjaxControlToolkit
 {
     using System;
@@ -60,17 +61,21 @@ namespace AjaxControlToolkit
         {
             Accordion accordion = Parent as Accordion;
             AddSection(Header, accordion == null ? null : accordion.HeaderCssClass);
-            AddSection(Content, accordion == null ? null : accordion.ContentCssClass);
+            Panel content = AddSection(Content, accordion == null ? null : accordion.ContentCssClass);
+            content.Style["position"] = "relative";
+            if (accordion != null)
+                content.Height = accordion.Height;
             base.OnInit(e);
         }
 
-        private void AddSection(ITemplate template, string cssClass)
+        private Panel AddSection(ITemplate template, string cssClass)
         {
             Panel section = new Panel();
             section.CssClass = cssClass;
             if (template != null)
                 template.InstantiateIn(section);
             Controls.Add(section);
+            return section;
         }
     }
 }
