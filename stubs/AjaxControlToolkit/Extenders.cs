@@ -70,14 +70,32 @@ namespace AjaxControlToolkit
         public string Format { get; set; }
     }
 
-    /// <summary>Plain stand-in: the drop-down panel renders where it stands, under its text box.</summary>
+    /// <summary>
+    /// Plain stand-in: the drop-down panel renders where it stands, under its text box, above the
+    /// page's positioned parts.
+    /// </summary>
     public class DropDownExtender : ExtenderControlBase
     {
         public string DropDownControlID { get; set; }
+
+        protected override void OnPreRender(EventArgs e)
+        {
+            base.OnPreRender(e);
+            WebControl panel = FindByID(DropDownControlID) as WebControl;
+            if (panel == null || !Enabled)
+                return;
+            // Mono writes added styles straight after the panel's own; pplace's has no closing ';'.
+            string own = panel.Style.Value;
+            if (!string.IsNullOrEmpty(own) && !own.TrimEnd().EndsWith(";"))
+                panel.Style.Value = own + ";";
+            panel.Style["position"] = "relative";
+            panel.Style["z-index"] = "1";
+        }
     }
 
     /// <summary>
-    /// Shows its popup control only in a request in which Show() was called; the popup's own style
+    /// Shows its popup control only in a request in which Show() was called, fixed above the page
+    /// halfway down the window at its right edge, beside the page's content; the popup's own style
     /// keeps it hidden otherwise. A click on the CancelControlID hides it in the browser.
     /// </summary>
     public class ModalPopupExtender : ExtenderControlBase
@@ -109,6 +127,14 @@ namespace AjaxControlToolkit
             if (popup == null)
                 return;
             popup.Style["display"] = shown && Enabled ? "block" : "none";
+            if (shown && Enabled)
+            {
+                popup.Style["position"] = "fixed";
+                popup.Style["z-index"] = "10000";
+                popup.Style["top"] = "50%";
+                popup.Style["right"] = "10px";
+                popup.Style["transform"] = "translateY(-50%)";
+            }
             WebControl cancel = FindByID(CancelControlID) as WebControl;
             if (cancel != null)
                 cancel.Attributes["onclick"] = "document.getElementById('" + popup.ClientID + "').style.display = 'none'; return false;";
