@@ -123,7 +123,7 @@ public partial class TransportReport : Page
         }
         Response.Clear();
         Response.ContentType = "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet";
-        Response.AddHeader("Content-Disposition", "attachment; filename=" + name + ".xlsx");
+        Response.AddHeader("Content-Disposition", "attachment; filename=\"" + name + ".xlsx\"");
         Fptransport.SaveExcel(Response.OutputStream);
         Response.End();
     }

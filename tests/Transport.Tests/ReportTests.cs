@@ -68,8 +68,8 @@ public class ReportTests
         WebForm page = Open().Click("btngo");
         Assert.Equal("Please Enter Your Report Name", page.Click("btnxl").Label("lblsmserror"));
 
-        var response = page.Type("txtexcelname", "routes").Click("btnxl").Response;
-        Assert.Equal("routes.xlsx", response.Content.Headers.ContentDisposition.FileName);
+        var response = page.Type("txtexcelname", "routes,2026").Click("btnxl").Response;
+        Assert.Equal("attachment; filename=\"routes,2026.xlsx\"", response.Content.Headers.GetValues("Content-Disposition").Single());
         using (ZipArchive book = new ZipArchive(new MemoryStream(response.Content.ReadAsByteArrayAsync().Result)))
         {
             string sheet = new StreamReader(book.Entries.First(e => e.FullName.StartsWith("xl/worksheets/")).Open()).ReadToEnd();
