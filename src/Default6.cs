@@ -322,12 +322,12 @@ public partial class Default6 : Page
 
     protected void tbpuron_TextChanged(object sender, EventArgs e)
     {
-        Check(IsDate(tbpuron.Text), lblerrorpuron, "Enter date as dd-MM-yyyy");
+        OptionalDate(tbpuron, lblerrorpuron);
     }
 
     protected void tbpincoderto_TextChanged(object sender, EventArgs e)
     {
-        Check(Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode");
+        Check(!Filled(tbpincoderto) || Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode");
     }
 
     /// <summary>Hides a field's error label once the field holds text.</summary>

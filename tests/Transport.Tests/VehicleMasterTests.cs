@@ -123,6 +123,9 @@ public class VehicleMasterTests
         page = page.Type("tbregdate", "01-06-2020").Change("tbregdate").Type("tbpincoderto", "682001").Change("tbpincoderto");
         Assert.Null(page.Label("Labelvalidationdate"));
         Assert.Null(page.Label("lblpincoderto"));
+        page = page.Type("tbpuron", "").Change("tbpuron").Type("tbpincoderto", "").Change("tbpincoderto");
+        Assert.Null(page.Label("lblerrorpuron"));
+        Assert.Null(page.Label("lblpincoderto"));
     }
 
     [Fact]
