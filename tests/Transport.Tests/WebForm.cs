@@ -12,7 +12,7 @@ using Xunit;
 /// </summary>
 public sealed class WebForm
 {
-    private static readonly Regex Tag = new Regex(@"<(input|select|textarea)\b((?:[^>""]|""[^""]*"")*)>(?:(.*?)</\1>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+    private static readonly Regex Tag = new Regex(@"<(input|select|textarea)\b((?:[^>""]|""[^""]*"")*)>(?:((?:(?!<(?:input|select|textarea)\b).)*?)</\1>)?", RegexOptions.Singleline | RegexOptions.IgnoreCase);
     private static readonly Regex Attr = new Regex(@"([\w:-]+)=""([^""]*)""");
     private static readonly Regex Option = new Regex(@"<option([^>]*)>(.*?)</option>", RegexOptions.Singleline);
 
