@@ -15,7 +15,7 @@ error_log $run/error.log;
 events { worker_connections 64; }
 http {
     access_log off;
-    client_max_body_size 20m;
+    client_max_body_size 100m;
     client_body_temp_path $run/body;
     fastcgi_temp_path $run/fastcgi;
     proxy_temp_path $run/proxy;

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -6,7 +7,8 @@ using Xunit;
 public class PhotoTests
 {
     private static readonly byte[] Front = { 0x89, 0x50, 0x4E, 0x47, 1, 2, 3 };
-    private static readonly byte[] Other = { 0xFF, 0xD8, 0xFF, 9, 8, 7 };
+    /// <summary>A photo of a camera's ordinary size: it comes back with every later postback.</summary>
+    private static readonly byte[] Other = Enumerable.Repeat((byte)7, 3000000).ToArray();
     private readonly Site site;
 
     public PhotoTests(Site site)
