@@ -370,9 +370,9 @@ namespace ASP {
             @__ctrl.ID = "pnlmsgboxdelete";
             @__ctrl.CssClass = "modalPopup";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: none;\r\n        height: 100; width: 300;");
-            // Pressing Enter inside the dialog fires the Yes button, which runs the delete
-            // handler. Point this at btnCancel if Enter should decline instead.
-            @__ctrl.DefaultButton = "btnOk";
+            // Pressing Enter inside the dialog fires the No button, so a key press never deletes;
+            // Mono's script fires the default button even when Enter is pressed on another button.
+            @__ctrl.DefaultButton = "btnCancel";
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The row classed topHandle holds the caption. The modalPopup class on the panel and
             // this row class must exist in the stylesheet for the dialog to look framed.

@@ -91,6 +91,7 @@ public class VehicleMasterTests
         Filled("V-DEL").Click("Buttonsave");
         WebForm asked = Load("V-DEL").Click("Buttondelete");
         Assert.Matches("id=\"ctl00_MainContent_pnlmsgboxdelete\"[^>]*style=\"[^\"]*display:block", asked.Html);
+        Assert.Matches("id=\"ctl00_MainContent_pnlmsgboxdelete\"[^>]*onkeypress=\"[^\"]*FireDefaultButton[^\"]*btnCancel", asked.Html);
 
         WebForm kept = asked.Click("btnCancel");
         Assert.DoesNotMatch("id=\"ctl00_MainContent_pnlmsgboxdelete\"[^>]*style=\"[^\"]*display:block", kept.Html);
