@@ -121,6 +121,11 @@ public partial class Default6 : Page
         return Check(IsDate(tbregdate.Text), Labelvalidationdate, "Enter Reg.Date as dd-MM-yyyy");
     }
 
+    private bool CheckPincode()
+    {
+        return Check(!Filled(tbpincoderto) || Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode");
+    }
+
     private bool ValidVehicle()
     {
         return Check(ddlvehicletype.SelectedIndex > 0, lblerrvehicletype, "Select Vehicle Type")
@@ -136,7 +141,7 @@ public partial class Default6 : Page
             & OptionalDate(tbpuron, lblerrorpuron)
             & OptionalDate(tbrenewdate, Label4)
             & OptionalDate(tbmanudate, Label6)
-            & Check(!Filled(tbpincoderto) || Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode")
+            & CheckPincode()
             & Check(!Filled(tbcontactnumber) || Regex.IsMatch(tbcontactnumber.Text, "^[0-9]{10}$"), lblcontactnumbererror, "Enter Valid Mobile No");
     }
 
@@ -327,7 +332,7 @@ public partial class Default6 : Page
 
     protected void tbpincoderto_TextChanged(object sender, EventArgs e)
     {
-        Check(!Filled(tbpincoderto) || Regex.IsMatch(tbpincoderto.Text, "^[0-9]{6}$"), lblpincoderto, "Enter Valid Pincode");
+        CheckPincode();
     }
 
     /// <summary>Hides a field's error label once the field holds text.</summary>
