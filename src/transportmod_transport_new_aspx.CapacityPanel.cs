@@ -11,9 +11,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbstudent";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(28D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 3;
@@ -30,9 +28,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblerrorstudent";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
@@ -78,9 +74,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblstaff";
             @__ctrl.Text = "Staff";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
@@ -94,9 +88,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbstaff";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(28D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 3;
@@ -126,9 +118,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblerrorstaff";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
@@ -161,9 +151,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblmanudate";
             @__ctrl.Text = "Manufacture Date";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
@@ -177,9 +165,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbmanudate";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Width = new global::System.Web.UI.WebControls.Unit(70D, global::System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
@@ -195,9 +181,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Label6";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.ForeColor = global::System.Drawing.Color.Red;
@@ -411,9 +395,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpurfrom";
             @__ctrl.Text = "Purchased From";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
@@ -430,9 +412,7 @@ namespace ASP {
             @__ctrl.Text = "Individual";
             @__ctrl.GroupName = "vehicleind";
             @__ctrl.AutoPostBack = true;
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.CheckedChanged += new global::System.EventHandler(this.rbpruindu_CheckedChanged);
@@ -451,9 +431,7 @@ namespace ASP {
             @__ctrl.AutoPostBack = true;
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "top: 26px; position: absolute;");
             @__ctrl.GroupName = "vehicleind";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.CheckedChanged += new global::System.EventHandler(this.rbdealer_CheckedChanged);
@@ -471,9 +449,7 @@ namespace ASP {
             @__ctrl.Text = "Dealer Details";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"top: 65px;
                                             left: 30px; position: absolute;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
@@ -490,9 +466,7 @@ namespace ASP {
             @__ctrl.Text = "+";
             ((global::System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", @"display: none; top: 67px;
                                             position: absolute; left: 118px;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(21D, global::System.Web.UI.WebControls.UnitType.Pixel);
@@ -509,9 +483,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddldealerdetails";
             @__ctrl.AutoPostBack = true;
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            @__ctrl1.Names = new string[] {
+            @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = global::System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new global::System.Web.UI.WebControls.Unit(20D, global::System.Web.UI.WebControls.UnitType.Pixel);

@@ -276,11 +276,8 @@ namespace ASP {
             @__ctrl.ID = "addnew";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Add";
-            System.Web.UI.WebControls.FontInfo @__fontTemp;
-            @__fontTemp = @__ctrl.Font;
-            string[] @__fontTempCss = new string[1];
-            @__fontTempCss[0] = "MS Sans Serif";
-            @__fontTemp.Names = @__fontTempCss;
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // The Add button in the pop-up posts back to addnew_Click.
@@ -297,11 +294,8 @@ namespace ASP {
             @__ctrl.ID = "exitnew";
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(50D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Text = "Exit";
-            System.Web.UI.WebControls.FontInfo @__fontTemp;
-            @__fontTemp = @__ctrl.Font;
-            string[] @__fontTempCss = new string[1];
-            @__fontTempCss[0] = "MS Sans Serif";
-            @__fontTemp.Names = @__fontTempCss;
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(25D, System.Web.UI.WebControls.UnitType.Pixel);
             // Exit posts back to exitnew_Click, the only shown way out of the pop-up apart from
@@ -328,11 +322,8 @@ namespace ASP {
             // Each channel is 204 out of 255, giving an opaque light grey background for the
             // pop-up.
             @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
-            System.Web.UI.WebControls.FontInfo @__fontTemp;
-            @__fontTemp = @__ctrl.Font;
-            string[] @__fontTempCss = new string[1];
-            @__fontTempCss[0] = "MS Sans Serif";
-            @__fontTemp.Names = @__fontTempCss;
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             // The center tag opened here closes in the literal added after the Exit button; both
@@ -629,11 +620,8 @@ namespace ASP {
             @__ctrl.ID = "lblerror";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "";
-            System.Web.UI.WebControls.FontInfo @__fontTemp;
-            @__fontTemp = @__ctrl.Font;
-            string[] @__fontTempCss = new string[1];
-            @__fontTempCss[0] = "MS Sans Serif";
-            @__fontTemp.Names = @__fontTempCss;
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             // The error label uses a 3 point font and starts hidden; code must set Visible true
             // and supply Text before any message shows.
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(3D, System.Web.UI.WebControls.UnitType.Point));

@@ -11,11 +11,8 @@ namespace ASP {
             this.tbinsurance = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbinsurance";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(15D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(96D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -50,11 +47,8 @@ namespace ASP {
             System.Web.UI.IAttributeAccessor @__ctrl2;
             @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
             @__ctrl2.SetAttribute("Style", "left: 1px;\r\n                                                position: absolute; top: 361px;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl4 = new string[1];
-            @__ctrl4[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl4));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
         }
@@ -67,11 +61,8 @@ namespace ASP {
             this.tbtotalpuramount = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbtotalpuramount";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 8;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -87,11 +78,8 @@ namespace ASP {
             this.totalamount = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "totalamount";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(3D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "Errorlabel";
@@ -124,11 +112,8 @@ namespace ASP {
             System.Web.UI.IAttributeAccessor @__ctrl2;
             @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
             @__ctrl2.SetAttribute("Style", "left: 4px;\r\n                                                position: absolute; top: 390px;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl4 = new string[1];
-            @__ctrl4[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl4));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
         }
@@ -145,11 +130,8 @@ namespace ASP {
             System.Web.UI.IAttributeAccessor @__ctrl2;
             @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
             @__ctrl2.SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 84px; top: 352px;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl4 = new string[1];
-            @__ctrl4[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl4));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(21D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Click += new System.EventHandler(this.vehiclepuradd_Click);
@@ -165,11 +147,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "ddlvehiclepur";
             @__ctrl.AutoPostBack = true;
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(127D, System.Web.UI.WebControls.UnitType.Pixel);
@@ -190,9 +169,8 @@ namespace ASP {
             @__ctrl.ID = "lblvehicleerrpur";
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "";
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            this.lblvehicleerrpur.Font.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(3D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Visible = false;
             System.Web.UI.IAttributeAccessor @__ctrl2;
@@ -213,11 +191,8 @@ namespace ASP {
             System.Web.UI.IAttributeAccessor @__ctrl2;
             @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
             @__ctrl2.SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 244px; top: 352px;");
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl4 = new string[1];
-            @__ctrl4[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl4));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(21D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Click += new System.EventHandler(this.vehiclepurremove_Click);
@@ -490,11 +465,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpuron";
             @__ctrl.Text = "Purchased On:";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
         }
@@ -508,11 +480,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbpuron";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(67D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 15;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -546,11 +515,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblerrorpuron";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(3D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "Errorlabel";
@@ -571,11 +537,8 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblplacereg";
             @__ctrl.Text = "Place Of Reg:";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             return @__ctrl;
         }
@@ -589,11 +552,8 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "tbplacereg";
-            global::System.Web.UI.WebControls.FontInfo @__ctrl1;
-            @__ctrl1 = @__ctrl.Font;
-            string[] @__ctrl3 = new string[1];
-            @__ctrl3[0] = "MS Sans Serif";
-            @__ctrl1.Names = ((string[])(@__ctrl3));
+            @__ctrl.Font.Names = new string[] {
+                    "MS Sans Serif"};
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(120D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.MaxLength = 15;
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
