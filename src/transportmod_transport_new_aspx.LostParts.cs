@@ -19,7 +19,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public transportmod_transport_new_aspx() {
             string[] dependencies;
-            ((global::System.Web.UI.Page)(this)).AppRelativeVirtualPath = "~/TransportMod/Transport_new.aspx";
+            this.AppRelativeVirtualPath = "~/TransportMod/Transport_new.aspx";
             if ((global::ASP.transportmod_transport_new_aspx.@__initialized == false)) {
                 global::ASP.transportmod_transport_new_aspx.@__stringResource = this.ReadStringResource();
                 dependencies = new string[] {

@@ -194,10 +194,10 @@ namespace ASP {
             AjaxControlToolkit.AccordionPane @__ctrl;
             @__ctrl = new AjaxControlToolkit.AccordionPane();
             this.AccordionPane6 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((AjaxControlToolkit.AccordionPane)(@__ctrl)).Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control53));
-            ((AjaxControlToolkit.AccordionPane)(@__ctrl)).Content = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control54));
-            ((System.Web.UI.Control)(@__ctrl)).ID = "AccordionPane6";
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.Header = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control53));
+            @__ctrl.Content = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control54));
+            @__ctrl.ID = "AccordionPane6";
             return @__ctrl;
         }
         
@@ -237,21 +237,21 @@ namespace ASP {
             AjaxControlToolkit.Accordion @__ctrl;
             @__ctrl = new AjaxControlToolkit.Accordion();
             this.Accordion1 = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "Accordion1";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).CssClass = "accordion";
-            ((AjaxControlToolkit.Accordion)(@__ctrl)).HeaderCssClass = "accordionHeader";
-            ((AjaxControlToolkit.Accordion)(@__ctrl)).HeaderSelectedCssClass = "accordionHeaderSelected";
-            ((AjaxControlToolkit.Accordion)(@__ctrl)).ContentCssClass = "accordionContent";
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Width = new System.Web.UI.WebControls.Unit(985D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).Height = new System.Web.UI.WebControls.Unit(500D, System.Web.UI.WebControls.UnitType.Pixel);
-            ((System.Web.UI.WebControls.WebControl)(@__ctrl)).BorderColor = System.Drawing.Color.White;
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "Accordion1";
+            @__ctrl.CssClass = "accordion";
+            @__ctrl.HeaderCssClass = "accordionHeader";
+            @__ctrl.HeaderSelectedCssClass = "accordionHeaderSelected";
+            @__ctrl.ContentCssClass = "accordionContent";
+            @__ctrl.Width = new System.Web.UI.WebControls.Unit(985D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.Height = new System.Web.UI.WebControls.Unit(500D, System.Web.UI.WebControls.UnitType.Pixel);
+            @__ctrl.BorderColor = System.Drawing.Color.White;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 0px;\r\n        margin-left: 15px; margin-top: -9px; height:" +
                     " 500px;");
             // Panes must be added to the Panes collection, not as parsed children, for the
             // accordion to treat them as sections.
-            this.__BuildControl__control3(((AjaxControlToolkit.Accordion)(@__ctrl)).Panes);
+            this.__BuildControl__control3(@__ctrl.Panes);
             return @__ctrl;
         }
         
@@ -423,9 +423,9 @@ namespace ASP {
             AjaxControlToolkit.ModalPopupExtender @__ctrl;
             @__ctrl = new AjaxControlToolkit.ModalPopupExtender();
             this.mpemsgboxdelete = @__ctrl;
-            ((System.Web.UI.Control)(@__ctrl)).TemplateControl = this;
-            ((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
-            ((System.Web.UI.Control)(@__ctrl)).ID = "mpemsgboxdelete";
+            @__ctrl.TemplateControl = this;
+            @__ctrl.ApplyStyleSheetSkin(this);
+            @__ctrl.ID = "mpemsgboxdelete";
             // The popup is tied to a hidden field rather than a visible control, so no click on
             // the page opens it. It appears only when code shows it. This string must match the
             // hidden field's ID exactly, and both controls must stay in the same naming container

@@ -321,7 +321,7 @@ namespace ASP {
             @__ctrl.BorderWidth = new System.Web.UI.WebControls.Unit(1D, System.Web.UI.WebControls.UnitType.Pixel);
             // Each channel is 204 out of 255, giving an opaque light grey background for the
             // pop-up.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(204, 204, 204);
             @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;

@@ -44,9 +44,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lbltotalAmount";
             @__ctrl.Text = "Total Pur.Amount";
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "left: 1px;\r\n                                                position: absolute; top: 361px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "left: 1px;\r\n                                                position: absolute; top: 361px;");
             @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -109,9 +107,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "lblpurpose";
             @__ctrl.Text = "Purpose Vehicle";
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "left: 4px;\r\n                                                position: absolute; top: 390px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "left: 4px;\r\n                                                position: absolute; top: 390px;");
             @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -127,9 +123,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "vehiclepuradd";
             @__ctrl.Text = "+";
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 84px; top: 352px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 84px; top: 352px;");
             @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -152,9 +146,7 @@ namespace ASP {
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
             @__ctrl.Width = new System.Web.UI.WebControls.Unit(127D, System.Web.UI.WebControls.UnitType.Pixel);
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "margin-right: 25px; margin-left: -5px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-right: 25px; margin-left: -5px;");
             @__ctrl.SelectedIndexChanged += new System.EventHandler(this.ddlvehiclepur_SelectedIndexChanged);
             return @__ctrl;
         }
@@ -173,9 +165,7 @@ namespace ASP {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = new System.Web.UI.WebControls.FontUnit(new System.Web.UI.WebControls.Unit(3D, System.Web.UI.WebControls.UnitType.Point));
             @__ctrl.Visible = false;
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "position: absolute; top: 371px; left: 115px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "position: absolute; top: 371px; left: 115px;");
             return @__ctrl;
         }
         
@@ -188,9 +178,7 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "vehiclepurremove";
             @__ctrl.Text = "-";
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 244px; top: 352px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "display: none; position: absolute;\r\n                                                left: 244px; top: 352px;");
             @__ctrl.Font.Names = new string[] {
                     "MS Sans Serif"};
             @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Small;
@@ -208,9 +196,7 @@ namespace ASP {
             @__ctrl.TemplateControl = this;
             @__ctrl.ApplyStyleSheetSkin(this.Page);
             @__ctrl.ID = "Panel1";
-            System.Web.UI.IAttributeAccessor @__ctrl1;
-            @__ctrl1 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl1.SetAttribute("Style", "left: -147px; border-color: Gray; border-style: solid;\r\n                                width: 978px; height: 445px; margin-bottom: 0px; margin-right: 212px; margin-left: -6px;\r\n                                margin-top: 50px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "left: -147px; border-color: Gray; border-style: solid;\r\n                                width: 978px; height: 445px; margin-bottom: 0px; margin-right: 212px; margin-left: -6px;\r\n                                margin-top: 50px;");
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                                "));
             global::System.Web.UI.WebControls.Label lblerrtransControl;
@@ -449,8 +435,7 @@ namespace ASP {
             @__ctrl = new global::System.Web.UI.UpdatePanel();
             this.UpdatedAdd = @__ctrl;
             @__ctrl.TemplateControl = this;
-            System.Web.UI.ITemplate __template__control15 = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control15));
-            @__ctrl.ContentTemplate = ((System.Web.UI.ITemplate)(__template__control15));
+            @__ctrl.ContentTemplate = new System.Web.UI.CompiledTemplateBuilder(new System.Web.UI.BuildTemplateMethod(this.__BuildControl__control15));
             @__ctrl.ID = "UpdatedAdd";
             return @__ctrl;
         }
@@ -521,9 +506,7 @@ namespace ASP {
             @__ctrl.ForeColor = System.Drawing.Color.Red;
             @__ctrl.Text = "Errorlabel";
             @__ctrl.Visible = false;
-            System.Web.UI.IAttributeAccessor @__ctrl2;
-            @__ctrl2 = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
-            @__ctrl2.SetAttribute("Style", "top: 410px; position: absolute;\r\n                                            left: 116px;");
+            ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "top: 410px; position: absolute;\r\n                                            left: 116px;");
             return @__ctrl;
         }
         
